@@ -14,5 +14,6 @@ touch "$comet" "$rainbow"
 check 'type 1 prints 1 and keeps the effects' '[ "$(KEYBOARD_TYPE=1 "$app")" = 1 ] && [ -f "$comet" ] && [ -f "$rainbow" ]'
 check 'type 3 prints 3 and deletes the effects' '[ "$(KEYBOARD_TYPE=3 "$app")" = 3 ] && [ ! -e "$comet" ] && [ ! -e "$rainbow" ]'
 check 'type 3 with the effects absent exits 0' 'KEYBOARD_TYPE=3 "$app" >/dev/null'
+check 'type 3 reports an effect it cannot delete and exits 1' 'mkdir "$comet"; KEYBOARD_TYPE=3 "$app" >/dev/null 2>&1; [ $? = 1 ]'
 echo "$pass passed, $fail failed"
 [ "$fail" = 0 ]

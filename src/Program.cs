@@ -12,10 +12,18 @@ namespace checkkb
             int kbType = flash.getKeyboardType();
             if (kbType == 3)
             {
-                // File.Delete does nothing when the file is absent, but it throws if write access
-                // to Program Files is denied.
-                File.Delete(@"C:\Program Files (x86)\LightingService\script\comet.eft");
-                File.Delete(@"C:\Program Files (x86)\LightingService\script\rainbow_comet.eft");
+                // File.Delete does nothing when the file is absent; a denied or failed delete
+                // is reported and the exit code set instead of crashing.
+                try
+                {
+                    File.Delete(@"C:\Program Files (x86)\LightingService\script\comet.eft");
+                    File.Delete(@"C:\Program Files (x86)\LightingService\script\rainbow_comet.eft");
+                }
+                catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+                {
+                    Console.Error.WriteLine(e.Message);
+                    Environment.ExitCode = 1;
+                }
             }
         }
     }
